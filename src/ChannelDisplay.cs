@@ -113,11 +113,7 @@ namespace valbefen
             if (spanChange)
                 return;
 
-            valueEntry.UpdateSpan(chipDisplay.VRefOverRFsadj, spanCombo.SelectedIndex, is2648);
-
-            dacRegisterDisplay.UpdateSpan(chipDisplay.VRefOverRFsadj, spanCombo.SelectedIndex, is2648);
-            aRegisterDisplay.UpdateSpan(chipDisplay.VRefOverRFsadj, spanCombo.SelectedIndex, is2648);
-            bRegisterDisplay.UpdateSpan(chipDisplay.VRefOverRFsadj, spanCombo.SelectedIndex, is2648);
+            updateMilliAmps(chipDisplay.VRefOverRFsadj);
 
             try
             {
@@ -409,11 +405,20 @@ namespace valbefen
                 c.spanCombo.Items.AddRange(items);
                 c.spanCombo.SelectedIndex = selected;
                 c.spanChange = false;
+                c.updateMilliAmps(c.chipDisplay.VRefOverRFsadj);
             }
         }
 
+        /// <summary>
+        /// Re-ranges the four boxes at this channel's span for the given VREF/RFSADJ.
+        /// </summary>
         void updateMilliAmps(double vRefOverRFsadj)
 		{
+			valueEntry.UpdateSpan(vRefOverRFsadj, spanCombo.SelectedIndex, is2648);
+
+			dacRegisterDisplay.UpdateSpan(vRefOverRFsadj, spanCombo.SelectedIndex, is2648);
+			aRegisterDisplay.UpdateSpan(vRefOverRFsadj, spanCombo.SelectedIndex, is2648);
+			bRegisterDisplay.UpdateSpan(vRefOverRFsadj, spanCombo.SelectedIndex, is2648);
 		}
 
 
