@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace valbefen
@@ -62,6 +63,7 @@ namespace valbefen
 
 		private void show()
 		{
+			counts = Math.Min(counts, (1 << numBits) - 1);
 			Text = useMilliAmps ? Spans.ToMilliAmps(counts, numBits, fullScale).ToString("0.000") : counts.ToString();
 		}
 	}

@@ -130,10 +130,12 @@ namespace valbefen.Tests
 		{
 			RegisterValueEntry entry = Find<RegisterValueEntry>(Channel(0), "valueEntry");
 			entry.Value = 65535;
+			Find<Button>(Channel(0), "writeUpdateButton").PerformClick();
 			Find<ComboBox>(form, "resolutionCombo").SelectedIndex = 1;
 
 			Assert.Equal("VALBEFEN-12", form.Text);
 			Assert.Equal(4095, entry.Counts);
+			Assert.Equal("4095", Find<RegisterValueDisplay>(Channel(0), "dacRegisterDisplay").Text);
 			Find<Button>(Channel(0), "writeUpdateButton").PerformClick();
 			Assert.Equal("00 30 FF F0", LastFrame());
 		}
