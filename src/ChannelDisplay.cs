@@ -11,7 +11,7 @@ namespace valbefen
 	public partial class ChannelDisplay : System.Windows.Forms.UserControl
 	{
 		Color bgColor;
-		bool isPowered;
+		bool isPowered = true;
 		ChipDisplay chipDisplay;
 
 		/// <summary>
@@ -261,11 +261,11 @@ namespace valbefen
 
 		/// <summary>
 		/// -1 means no channel is monitored. The previous channel is reset before the new one is
-		/// marked.
+		/// marked; a powered-down channel keeps its disabled marking, and IsPowered marks it later.
 		/// </summary>
 		static public void Monitor(int Channel)
 		{
-			if (monitored != -1)
+			if (monitored != -1 && channels[monitored].IsPowered)
 			{
 				channels[monitored].BackGroundColor = SystemColors.Control;
 				channels[monitored].channelLabel.Text = "Channel " + monitored.ToString();
@@ -273,7 +273,7 @@ namespace valbefen
 
 			monitored = Channel;
 
-			if (Channel != -1)
+			if (Channel != -1 && channels[monitored].IsPowered)
 			{
 				channels[monitored].BackGroundColor = Color.LemonChiffon;
 				channels[monitored].channelLabel.Text = "Channel " + monitored.ToString() + " (Monitored)";
