@@ -37,7 +37,7 @@ namespace valbefen
 			this.aRegisterDisplay = new valbefen.RegisterValueDisplay();
 			this.normalPanel = new System.Windows.Forms.Panel();
 			this.ocFaultLabel = new System.Windows.Forms.Label();
-			this.label1 = new System.Windows.Forms.Label();
+			this.outputLabel = new System.Windows.Forms.Label();
 			this.valueEntry = new valbefen.RegisterValueEntry();
 			this.togglePanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.writeABPict)).BeginInit();
@@ -277,7 +277,7 @@ namespace valbefen
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.normalPanel.BackColor = System.Drawing.SystemColors.Control;
 			this.normalPanel.Controls.Add(this.ocFaultLabel);
-			this.normalPanel.Controls.Add(this.label1);
+			this.normalPanel.Controls.Add(this.outputLabel);
 			this.normalPanel.Controls.Add(this.valueEntry);
 			this.normalPanel.Controls.Add(this.valueLabel);
 			this.normalPanel.Controls.Add(this.powerDownButton);
@@ -304,14 +304,14 @@ namespace valbefen
 			this.ocFaultLabel.Text = "OC";
 			this.ocFaultLabel.Visible = false;
 			// 
-			// label1
+			// outputLabel
 			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(88, 4);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(39, 13);
-			this.label1.TabIndex = 8;
-			this.label1.Text = "Output";
+			this.outputLabel.AutoSize = true;
+			this.outputLabel.Location = new System.Drawing.Point(88, 4);
+			this.outputLabel.Name = "outputLabel";
+			this.outputLabel.Size = new System.Drawing.Size(39, 13);
+			this.outputLabel.TabIndex = 8;
+			this.outputLabel.Text = "Output";
 			// 
 			// valueEntry
 			// 
@@ -373,7 +373,7 @@ namespace valbefen
 		private System.Windows.Forms.Panel togglePanel;
 		private System.Windows.Forms.Panel normalPanel;
 		internal RegisterValueEntry valueEntry;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label outputLabel;
 		private System.Windows.Forms.Label value2label;
 		private System.Windows.Forms.Label ocFaultLabel;
 	}
