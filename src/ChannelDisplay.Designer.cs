@@ -29,7 +29,7 @@ namespace valbefen
 			this.aRegisterLabel = new System.Windows.Forms.Label();
 			this.dacRegisterLabel = new System.Windows.Forms.Label();
 			this.togglePanel = new System.Windows.Forms.Panel();
-			this.value2label = new System.Windows.Forms.Label();
+			this.toggleValueLabel = new System.Windows.Forms.Label();
 			this.dacRegisterDisplay = new valbefen.RegisterValueDisplay();
 			this.bRegisterDisplay = new valbefen.RegisterValueDisplay();
 			this.writeABPict = new System.Windows.Forms.PictureBox();
@@ -179,7 +179,7 @@ namespace valbefen
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.togglePanel.BackColor = System.Drawing.SystemColors.Control;
-			this.togglePanel.Controls.Add(this.value2label);
+			this.togglePanel.Controls.Add(this.toggleValueLabel);
 			this.togglePanel.Controls.Add(this.bRegisterLabel);
 			this.togglePanel.Controls.Add(this.aRegisterLabel);
 			this.togglePanel.Controls.Add(this.dacRegisterDisplay);
@@ -196,15 +196,15 @@ namespace valbefen
 			this.togglePanel.Size = new System.Drawing.Size(161, 138);
 			this.togglePanel.TabIndex = 32;
 			// 
-			// value2label
+			// toggleValueLabel
 			// 
-			this.value2label.AutoSize = true;
-			this.value2label.Location = new System.Drawing.Point(17, 5);
-			this.value2label.Margin = new System.Windows.Forms.Padding(0);
-			this.value2label.Name = "value2label";
-			this.value2label.Size = new System.Drawing.Size(82, 13);
-			this.value2label.TabIndex = 32;
-			this.value2label.Text = "Current (counts)";
+			this.toggleValueLabel.AutoSize = true;
+			this.toggleValueLabel.Location = new System.Drawing.Point(17, 5);
+			this.toggleValueLabel.Margin = new System.Windows.Forms.Padding(0);
+			this.toggleValueLabel.Name = "toggleValueLabel";
+			this.toggleValueLabel.Size = new System.Drawing.Size(82, 13);
+			this.toggleValueLabel.TabIndex = 32;
+			this.toggleValueLabel.Text = "Current (counts)";
 			// 
 			// dacRegisterDisplay
 			// 
@@ -374,7 +374,7 @@ namespace valbefen
 		private System.Windows.Forms.Panel normalPanel;
 		internal RegisterValueEntry valueEntry;
 		private System.Windows.Forms.Label outputLabel;
-		private System.Windows.Forms.Label value2label;
+		private System.Windows.Forms.Label toggleValueLabel;
 		private System.Windows.Forms.Label ocFaultLabel;
 	}
 }

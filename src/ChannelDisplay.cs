@@ -219,12 +219,12 @@ namespace valbefen
 					if (useCurrent)
 					{
 						c.valueLabel.Text = "Value (mA)";
-						c.value2label.Text = "Value (mA)";
+						c.toggleValueLabel.Text = "Value (mA)";
 					}
 					else
 					{
 						c.valueLabel.Text = "Value (counts)";
-						c.value2label.Text = "Value (counts)";
+						c.toggleValueLabel.Text = "Value (counts)";
 					}
 				}
 			}
